@@ -167,20 +167,20 @@ namespace MultiXwm
 			switch(fileInfo.Extension.ToLower()) {
 				case ".mp3":
 					// Setup process
-					p.StartInfo.FileName = "\"" + AppDomain.CurrentDomain.BaseDirectory +
-						"lame.exe\"";
+					p.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory +
+						"lame.exe";
 					p.StartInfo.UseShellExecute = false;
 					p.StartInfo.RedirectStandardOutput = true;
 					p.StartInfo.CreateNoWindow = true;
 					p.StartInfo.Arguments =
 						"--decode " +
 						"\"" + fileInfo.FullName + "\" " +
-						"tmp/tmp1.wav" + "\"";
+						"tmp/tmp1.wav";
 					break;
 				case ".flac":
 					// Setup process
-					p.StartInfo.FileName = "\"" + AppDomain.CurrentDomain.BaseDirectory +
-						"flac.exe\"";
+					p.StartInfo.FileName = AppDomain.CurrentDomain.BaseDirectory +
+						"flac.exe";
 					p.StartInfo.UseShellExecute = false;
 					p.StartInfo.RedirectStandardOutput = true;
 					p.StartInfo.CreateNoWindow = true;
