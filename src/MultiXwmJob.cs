@@ -46,9 +46,9 @@ namespace MultiXwm
 			// Check for other audio types
 			string fileExtension = fileInfo.Extension;
 			
-			// mp3 and flac inputs are decoded to wav first, since the encoder is fed a wav file in
-			// those cases.
-			if (fileExtension.ToLower().Equals(".mp3") || fileExtension.ToLower().Equals(".flac")) {
+			// For audio -> xwm, mp3 and flac inputs are decoded to wav first, since the encoder is fed
+			// a wav file in those cases.
+			if (jobType == 0 && (fileExtension.ToLower().Equals(".mp3") || fileExtension.ToLower().Equals(".flac"))) {
 				// Set Variables
 				converted = true;
 				// Process conversion
@@ -61,8 +61,8 @@ namespace MultiXwm
 					// audio -> xwm
 					if(converted) {
 					// An mp3 is decoded to tmp/tmp1.wav under the application folder. A flac is
-					// decoded to a wav beside the source with the same base name, e.g.
-					// C:\a\song.flac gives C:\a\song.wav.
+					// decoded to a wav with the same base name in that tmp/, e.g.
+					// C:\a\song.flac gives tmp/song.wav.
 					switch (fileExtension.ToLower()) {
 						case ".mp3":
 							p.StartInfo.Arguments =
@@ -80,8 +80,8 @@ namespace MultiXwm
 							p.StartInfo.Arguments =
 								"-b " + bitRate +
 								" \"" +
-								fileInfo.Directory +
-								"\\" +
+								AppDomain.CurrentDomain.BaseDirectory.Replace("\\","/") +
+								"tmp/" +
 								Path.GetFileNameWithoutExtension(fileInfo.FullName) +
 								".wav\" " +
 								"\"" +
@@ -121,14 +121,18 @@ namespace MultiXwm
 					break;
 			}
 			
-			// Start process
-			try {p.Start();} catch (Exception) {
-				Environment.Exit(0);
+			// Start process; one that cannot start logs why, and the next jobs go on
+			string procOutput;
+			try {
+				p.Start();
+				// Catch output
+				procOutput = p.StandardOutput.ReadToEnd();
+				// Wait to finish
+				p.WaitForExit();
+			} catch (Exception e) {
+				procOutput = p.StartInfo.FileName + " : " + e.Message + "\n";
 			}
-			// Catch output
-			string procOutput = p.StandardOutput.ReadToEnd();
-			// Wait to finish
-			p.WaitForExit();
+			p.Dispose();
 			// Trace
 			richText.AppendText("xWMAEncode output : ");
 			richText.AppendText(procOutput);
@@ -136,19 +140,19 @@ namespace MultiXwm
 			richText.ScrollToCaret();
 			
 			// Cleanup tmp files
-			if (File.Exists("tmp/tmp1.wav")) {
-				File.Delete("tmp/tmp1.wav");
+			if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "tmp/tmp1.wav")) {
+				File.Delete(AppDomain.CurrentDomain.BaseDirectory + "tmp/tmp1.wav");
 			}
 			// Clean up FLAC output
 			if (fileInfo.Extension.ToLower().Equals(".flac")) {
 				if (File.Exists(
-					fileInfo.Directory +
-					"\\" +
+					AppDomain.CurrentDomain.BaseDirectory +
+					"tmp/" +
 					Path.GetFileNameWithoutExtension(fileInfo.FullName) +
 					".wav")) {
 					File.Delete(
-						fileInfo.Directory +
-						"\\" +
+						AppDomain.CurrentDomain.BaseDirectory +
+						"tmp/" +
 						Path.GetFileNameWithoutExtension(fileInfo.FullName) +
 						".wav");
 				}
@@ -175,7 +179,7 @@ namespace MultiXwm
 					p.StartInfo.Arguments =
 						"--decode " +
 						"\"" + fileInfo.FullName + "\" " +
-						"tmp/tmp1.wav";
+						"\"" + AppDomain.CurrentDomain.BaseDirectory + "tmp/tmp1.wav\"";
 					break;
 				case ".flac":
 					// Setup process
@@ -185,7 +189,9 @@ namespace MultiXwm
 					p.StartInfo.RedirectStandardOutput = true;
 					p.StartInfo.CreateNoWindow = true;
 					p.StartInfo.Arguments =
-						"-d " +
+						"-d -o " +
+						"\"" + AppDomain.CurrentDomain.BaseDirectory + "tmp/" +
+						Path.GetFileNameWithoutExtension(fileInfo.FullName) + ".wav\" " +
 						"\"" + fileInfo.FullName + "\"";
 					break;
 			}
@@ -195,6 +201,7 @@ namespace MultiXwm
             p.StandardOutput.ReadToEnd();
             // Wait to finish
             p.WaitForExit();
+            p.Dispose();
         }
 	}
 }

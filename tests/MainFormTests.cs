@@ -16,6 +16,7 @@ namespace MultiXwm.Tests
 		MainForm form;
 		string inputDir;
 		string appDir = AppDomain.CurrentDomain.BaseDirectory;
+		string currentDir = Directory.GetCurrentDirectory();
 		
 		[SetUp]
 		public void Open()
@@ -30,6 +31,7 @@ namespace MultiXwm.Tests
 		public void Close()
 		{
 			form.Close();
+			Directory.SetCurrentDirectory(currentDir);
 			Directory.Delete(inputDir, true);
 		}
 		
@@ -125,7 +127,10 @@ namespace MultiXwm.Tests
 		[Test]
 		public void Mp3ToXwmLeavesNoTemporaryWav()
 		{
-			Start("radioWavXmw", MakeAudio("mp3job.mp3"));
+			string mp3 = MakeAudio("mp3job.mp3");
+			// Away from the program's folder, where a file dialog may leave the current directory.
+			Directory.SetCurrentDirectory(inputDir);
+			Start("radioWavXmw", mp3);
 			Assert.IsTrue(File.Exists(Path.Combine(OutputFolder, "mp3job.xwm")), Log);
 			Assert.IsFalse(File.Exists(Path.Combine(appDir, "tmp/tmp1.wav")));
 		}
@@ -136,6 +141,33 @@ namespace MultiXwm.Tests
 			Start("radioWavXmw", MakeAudio("flacjob.flac"));
 			Assert.IsTrue(File.Exists(Path.Combine(OutputFolder, "flacjob.xwm")), Log);
 			Assert.IsFalse(File.Exists(Path.Combine(inputDir, "flacjob.wav")));
+			Assert.IsFalse(File.Exists(Path.Combine(appDir, "tmp/flacjob.wav")));
+		}
+		
+		[Test]
+		public void FlacToXwmKeepsTheWavOfTheSameNameBesideIt()
+		{
+			string wav = MakeAudio("flacown.wav");
+			byte[] own = File.ReadAllBytes(wav);
+			Start("radioWavXmw", MakeAudio("flacown.flac"));
+			Assert.IsTrue(File.Exists(Path.Combine(OutputFolder, "flacown.xwm")), Log);
+			Assert.IsTrue(File.Exists(wav), "the wav beside the flac was deleted");
+			Assert.AreEqual(own, File.ReadAllBytes(wav));
+		}
+		
+		[Test]
+		public void AnEncoderThatCannotStartIsLoggedAndTheNextJobsRun()
+		{
+			string encoder = Path.Combine(appDir, "xWMAEncode.exe");
+			File.Move(encoder, encoder + ".away");
+			try {
+				Start("radioWavXmw", MakeAudio("noencoder1.wav"), MakeAudio("noencoder2.wav"));
+			} finally {
+				File.Move(encoder + ".away", encoder);
+			}
+			StringAssert.Contains("xWMAEncode output : " + encoder + " : ", Log);
+			StringAssert.Contains("- Job 2 finished\n", Log);
+			Assert.AreEqual(2, Find<ProgressBar>("progressBar1").Value);
 		}
 		
 		[Test]
