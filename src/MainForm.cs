@@ -99,7 +99,7 @@ namespace MultiXwm
 				addConsoleText("====================================");
 				addConsoleText("- Job " + jobid + " started");
 				// Start the job
-				MultiXwmJob job = new MultiXwmJob(fname,jobType,bitRate,rtboxConsole);
+				new MultiXwmJob(fname,jobType,bitRate,rtboxConsole);
 				// Job finished
 				addConsoleText("- Job " + jobid + " finished");
 				jobid++;
