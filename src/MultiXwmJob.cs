@@ -52,7 +52,7 @@ namespace MultiXwm
 				// Set Variables
 				converted = true;
 				// Process conversion
-				convertMp3ToWav();
+				convertToWav();
 			}
 
 			// Check for job type
@@ -163,7 +163,7 @@ namespace MultiXwm
         /// Runs lame or flac and blocks until the decoder exits. The decoder's output is read and
         /// discarded.
         /// </summary>
-        void convertMp3ToWav()
+        void convertToWav()
         {
 			FileInfo fileInfo = new FileInfo(fname);
 			// Execute the convert process
