@@ -16,13 +16,13 @@ namespace MultiXwm
 		short jobType;
 		int bitRate;
 		RichTextBox richText;
-		public MultiXwmJob(string s, short t, int b, RichTextBox r)
+		public MultiXwmJob(string fname, short jobType, int bitRate, RichTextBox richText)
 		{
 			// Parameters
-			fname = s;
-			jobType = t;
-			bitRate = b;
-			richText = r;
+			this.fname = fname;
+			this.jobType = jobType;
+			this.bitRate = bitRate;
+			this.richText = richText;
 			
 			// Do the job
 			DoJob();
