@@ -23,14 +23,14 @@ namespace MultiXwm
 			}
 		}
 		
-		void enableGuiElements(bool c)
+		void enableGuiElements(bool enabled)
 		{
-			if (c == false) {
+			if (enabled == false) {
 				btAdd.Enabled = false;
 				btClear.Enabled = false;
 				btRemove.Enabled = false;
 				btStart.Enabled = false;
-			} else if (c == true) {
+			} else if (enabled == true) {
 				btAdd.Enabled = true;
 				btClear.Enabled = true;
 				btRemove.Enabled = true;
